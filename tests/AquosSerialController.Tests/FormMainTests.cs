@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AquosSerialController;
+using Xunit;
+
+// Every test drives the real FormMain against the TV stand-in that test.sh puts at TV_PORT.
+public class FormMainTests : IDisposable
+{
+    static readonly string Port = Environment.GetEnvironmentVariable("TV_PORT") ?? "/dev/ttyUSB0";
+    static readonly string Log = Environment.GetEnvironmentVariable("TV_LOG") ?? Path.Combine(Path.GetTempPath(), "tv.log");
+
+    readonly FormMain form = new FormMain();
+
+    public FormMainTests()
+    {
+        form.Show();
+        PortList.SelectedItem = Port;
+    }
+
+    public void Dispose()
+    {
+        form.Dispose();
+    }
+
+    ComboBox PortList { get { return (ComboBox)form.Controls["comboBoxPortName"]; } }
+
+    string Reply { get { return form.Controls["textBoxRetCode"].Text; } }
+
+    // Runs the action and returns the commands the TV received meanwhile.
+    static string[] Received(Action action)
+    {
+        int before = File.Exists(Log) ? File.ReadAllLines(Log).Length : 0;
+        action();
+        return File.Exists(Log) ? File.ReadAllLines(Log).Skip(before).ToArray() : new string[0];
+    }
+
+    string[] Click(string button)
+    {
+        return Received(() => ((Button)form.Controls[button]).PerformClick());
+    }
+
+    void AssertSent(string command, string button, string answer = "OK\r")
+    {
+        Assert.Equal(new[] { command }, Click(button));
+        Assert.Equal(answer, Reply);
+    }
+
+    [Fact]
+    public void J1_StartListsThePortsAndEachTooltipShowsItsCommand()
+    {
+        Assert.Contains(Port, PortList.Items.Cast<string>());
+        var toolTip = (ToolTip)typeof(FormMain).GetField("toolTip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        Assert.Equal("POWR0001", toolTip.GetToolTip(form.Controls["btnPowerOn"]));
+        Assert.Equal("DCCH0000", toolTip.GetToolTip(form.Controls["btnAnaCh"]));
+        Assert.Equal("INP60005", toolTip.GetToolTip(form.Controls["btnInput6DigitalPC"]));
+    }
+
+    [Fact]
+    public void J2_ChoosingAPortClosesTheOpenOneAndTheNextCommandOpensTheChosenOne()
+    {
+        AssertSent("POWR0001", "btnPowerOn");
+        PortList.SelectedIndex = -1;
+        Assert.Throws<ArgumentException>(() => Click("btnPowerOn"));
+        PortList.SelectedItem = Port;
+        AssertSent("POWR0000", "btnPowerOff");
+    }
+
+    [Fact]
+    public void J3_Power()
+    {
+        AssertSent("POWR0001", "btnPowerOn");
+        AssertSent("POWR0000", "btnPowerOff");
+    }
+
+    [Fact]
+    public void J4_Channel()
+    {
+        AssertSent("CHUP0000", "btnChannelUp");
+        AssertSent("CHDW0000", "btnChannelDown");
+    }
+
+    [Fact]
+    public void J5_VolumeMovesFromTheTVsOwnValue()
+    {
+        string[] up = Click("btnVolumeUp");
+        Assert.Equal("VOLM????", up[0]);
+        int raised = int.Parse(up[1].Substring(4));
+        Assert.Equal(new[] { "VOLM????", "VOLM" + (raised - 1).ToString("0000") }, Click("btnVolumeDown"));
+        Assert.Equal("OK\r", Reply);
+    }
+
+    [Fact]
+    public void J6_TuneAChannelByNumber()
+    {
+        ((NumericUpDown)form.Controls["numCh"]).Value = 12;
+        AssertSent("DCCH0012", "btnAnaCh");
+        AssertSent("DTVD0012", "btnDigiCh");
+        AssertSent("CATV0012", "btnCatvCh");
+        AssertSent("CBSD0012", "btnBsCh");
+    }
+
+    [Fact]
+    public void J7_SelectAnInput()
+    {
+        AssertSent("IAVD0003", "btnInput3");
+        AssertSent("ITGD    ", "btnInputToggle");
+    }
+
+    [Fact]
+    public void InputCommandHasItsOwnWordsForTVAndILink()
+    {
+        AssertSent("ITVD0000", "btnInputTV");
+        AssertSent("LINK0000", "btnInputiLink");
+    }
+
+    [Fact]
+    public void J8_SetAnInputsSignalFormat()
+    {
+        // The stand-in refuses a command word that holds a digit, and its answer shows all the same.
+        AssertSent("INP30003", "btnInput3S", "ERR\r");
+    }
+
+    [Fact]
+    public void J9_AVMode()
+    {
+        AssertSent("AVMD0002", "btnAVMovie");
+    }
+
+    [Fact]
+    public void J10_PicturePositionSendsTheSpinnersValue()
+    {
+        Assert.Equal(new[] { "HPOS0005" }, Received(() => ((NumericUpDown)form.Controls["spinHpos"]).Value = 5));
+        Assert.Equal("OK\r", Reply);
+    }
+
+    [Fact]
+    public void J11_ScreenSize()
+    {
+        AssertSent("WIDE0003", "btnSizeWide");
+    }
+
+    [Fact]
+    public void J12_Mute()
+    {
+        AssertSent("MUTE0001", "btnMuteOn");
+    }
+
+    [Fact]
+    public void J13_Dolby()
+    {
+        AssertSent("ACDV0002", "btnDolbyOff");
+    }
+
+    [Fact]
+    public void J14_AudioChange()
+    {
+        AssertSent("ACHA0000", "btnAudio");
+    }
+
+    [Fact]
+    public void J15_OffTimer()
+    {
+        AssertSent("OFTM0002", "btnTimer1h");
+    }
+}
