@@ -1386,7 +1386,7 @@ namespace AquosSerialController
                 default:
                     string prefixCh = "ChannelAnalog.";
                     if ((strCommand.StartsWith(prefixCh))) {
-                        strCommand.Remove(0, prefixCh.Length);
+                        sendCommandEx(getAnaChCmd(Convert.ToDecimal(strCommand.Remove(0, prefixCh.Length))));
                     }
                     break;
             }

@@ -12,7 +12,12 @@ public class FormMainTests : IDisposable
     static readonly string Port = Environment.GetEnvironmentVariable("TV_PORT") ?? "/dev/ttyUSB0";
     static readonly string Log = Environment.GetEnvironmentVariable("TV_LOG") ?? Path.Combine(Path.GetTempPath(), "tv.log");
 
-    readonly FormMain form = new FormMain();
+    class KeyForm : FormMain
+    {
+        public void Press(Keys keys) { OnKeyDown(new KeyEventArgs(keys)); }
+    }
+
+    readonly KeyForm form = new KeyForm();
 
     public FormMainTests()
     {
@@ -46,6 +51,23 @@ public class FormMainTests : IDisposable
     {
         Assert.Equal(new[] { command }, Click(button));
         Assert.Equal(answer, Reply);
+    }
+
+    // Presses keys with ShortcutKey.xml read from the folder given.
+    string[] Press(string folder, Keys keys)
+    {
+        string current = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = folder;
+        try { return Received(() => form.Press(keys)); }
+        finally { Environment.CurrentDirectory = current; }
+    }
+
+    static string TempFolder(string shortcutKeyXml)
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        if (shortcutKeyXml != null) File.WriteAllText(Path.Combine(folder, "ShortcutKey.xml"), shortcutKeyXml);
+        return folder;
     }
 
     [Fact]
@@ -164,5 +186,42 @@ public class FormMainTests : IDisposable
     public void J15_OffTimer()
     {
         AssertSent("OFTM0002", "btnTimer1h");
+    }
+
+    [Fact]
+    public void J16_ShippedShortcutKeysRunTheirCommands()
+    {
+        string shipped = Path.GetDirectoryName(new Uri(typeof(FormMain).Assembly.CodeBase).LocalPath);
+        Assert.Equal(new[] { "POWR0001" }, Press(shipped, Keys.F1));
+        Assert.Equal(new[] { "POWR0000" }, Press(shipped, Keys.F1 | Keys.Shift));
+        Assert.Equal(new[] { "DCCH0001" }, Press(shipped, Keys.D1 | Keys.Control));
+        Assert.Equal("OK\r", Reply);
+        Assert.Empty(Press(shipped, Keys.F12));
+    }
+
+    [Fact]
+    public void ShortcutKeyRules()
+    {
+        string folder = TempFolder(
+            "<shortcuts>" +
+            "<bind key=\"F9\" command=\"First\"/>" +
+            "<bind key=\"F9\" command=\"Second\"/>" +
+            "<bind key=\"F10\" modifier=\"CS\" command=\"CtrlShift\"/>" +
+            "<bind key=\"nosuchkey\" command=\"Unknown\"/>" +
+            "<bind key=\"F11\" command=\"ChannelAnalog.12\"/>" +
+            "</shortcuts>");
+
+        Assert.Empty(Press(folder, Keys.F9));
+        Assert.Equal("First", Reply);
+        Assert.Empty(Press(folder, Keys.F10 | Keys.Control));
+        Assert.Equal("", Reply);
+        Press(folder, Keys.F10 | Keys.Control | Keys.Shift);
+        Assert.Equal("CtrlShift", Reply);
+        Press(folder, Keys.F12);
+        Assert.Equal("", Reply);
+        Assert.Equal(new[] { "DCCH0012" }, Press(folder, Keys.F11));
+
+        Assert.Empty(Press(TempFolder(null), Keys.F9));
+        Assert.Equal("", Reply);
     }
 }
