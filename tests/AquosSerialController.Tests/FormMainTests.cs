@@ -47,10 +47,10 @@ public class FormMainTests : IDisposable
         return Received(() => ((Button)form.Controls[button]).PerformClick());
     }
 
-    void AssertSent(string command, string button, string answer = "OK\r")
+    void AssertSent(string command, string button)
     {
         Assert.Equal(new[] { command }, Click(button));
-        Assert.Equal(answer, Reply);
+        Assert.Equal("OK\r", Reply);
     }
 
     // Presses keys with ShortcutKey.xml read from the folder given.
@@ -141,8 +141,7 @@ public class FormMainTests : IDisposable
     [Fact]
     public void J8_SetAnInputsSignalFormat()
     {
-        // The stand-in refuses a command word that holds a digit, and its answer shows all the same.
-        AssertSent("INP30003", "btnInput3S", "ERR\r");
+        AssertSent("INP30003", "btnInput3S");
     }
 
     [Fact]
