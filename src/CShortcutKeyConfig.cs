@@ -37,71 +37,73 @@ class CShortcutKeyConfig
             // The file is opened again on every key press, using a path relative to the current
             // directory. Edits therefore apply without a restart. Only a missing file is caught;
             // malformed XML still throws to the caller.
-            XmlReader xml = XmlReader.Create("ShortcutKey.xml");
-
-            xml.MoveToContent();
-            xml.ReadToDescendant("bind");
-
-            Debug.WriteLine("key: " + " ctrl " + e.Control + " shift " + e.Shift + " alt " + e.Alt + " command ");
-            Debug.WriteLine(e.KeyCode);
-
-            // This is a do-while because ReadToDescendant already leaves the reader on the first
-            // bind. That node must be examined before Read advances past it. The first binding
-            // that matches wins, so file order decides between duplicates.
-            do
+            using (XmlReader xml = XmlReader.Create("ShortcutKey.xml"))
             {
-                // A fresh bind is made for each node so that attributes from an earlier element
-                // never carry over into this one.
-                CShortcutKeyBind cskb = new CShortcutKeyBind();
+                xml.MoveToContent();
+                xml.ReadToDescendant("bind");
 
-                if (xml.NodeType == XmlNodeType.Element)
+                Debug.WriteLine("key: " + " ctrl " + e.Control + " shift " + e.Shift + " alt " + e.Alt + " command ");
+                Debug.WriteLine(e.KeyCode);
+
+                // This is a do-while because ReadToDescendant already leaves the reader on the first
+                // bind. That node must be examined before Read advances past it. The first binding
+                // that matches wins, so file order decides between duplicates.
+                do
                 {
-                    while (xml.MoveToNextAttribute())
+                    // A fresh bind is made for each node so that attributes from an earlier element
+                    // never carry over into this one.
+                    CShortcutKeyBind cskb = new CShortcutKeyBind();
+
+                    if (xml.NodeType == XmlNodeType.Element)
                     {
-                        if (xml.Name == "modifier")
+                        while (xml.MoveToNextAttribute())
                         {
-                            // The check is case-sensitive and looks for substrings. "CS" and "SC"
-                            // both mean Ctrl+Shift, and lowercase letters are ignored.
-                            cskb.Control = xml.Value.Contains("C");
-                            cskb.Shift = xml.Value.Contains("S");
-                            cskb.Alt = xml.Value.Contains("A");
+                            if (xml.Name == "modifier")
+                            {
+                                // The check is case-sensitive and looks for substrings. "CS" and "SC"
+                                // both mean Ctrl+Shift, and lowercase letters are ignored.
+                                cskb.Control = xml.Value.Contains("C");
+                                cskb.Shift = xml.Value.Contains("S");
+                                cskb.Alt = xml.Value.Contains("A");
+                            }
+                            if (xml.Name == "key")
+                            {
+                                cskb.KeyCode = TranslateKeyCode(xml.Value);
+                            }
+                            if (xml.Name == "command")
+                            {
+                                cskb.Command = xml.Value;
+                            }
                         }
-                        if (xml.Name == "key")
+                        Debug.WriteLine("tgtkey:" + cskb.KeyCode + " ctrl " + cskb.Control + " shift " + cskb.Shift + " alt " + cskb.Alt + " command " + cskb.Command);
+
+                        Debug.Print("chk ctrl,{0:d} ({1:d}, {2:d})", (cskb.Control == e.Control), cskb.Control, e.Control);
+                        Debug.Print("chk Shift,{0:d} ({1:d}, {2:d})", (cskb.Shift == e.Shift), cskb.Shift, e.Shift);
+                        Debug.Print("chk Alt,{0:d} ({1:d}, {2:d})", (cskb.Alt == e.Alt), cskb.Alt, e.Alt);
+
+
+                        // Every modifier flag must match exactly. A binding with no modifier attribute
+                        // has all flags false, so it fires only when no modifier is held.
+                        if ((cskb.Control == e.Control) 
+                            && (cskb.Shift == e.Shift) 
+                            && (cskb.Alt == e.Alt)
+                           )
                         {
-                            cskb.KeyCode = TranslateKeyCode(xml.Value);
-                        }
-                        if (xml.Name == "command")
-                        {
-                            cskb.Command = xml.Value;
+                            Debug.Print("chk key,{0:d} ({1:d}, {2:d})", object.ReferenceEquals(cskb.KeyCode, e.KeyCode), cskb.KeyCode, e.KeyCode);
+                            // KeyCode holds a boxed Keys value, so Equals compares the type and the
+                            // numeric value; a bind without a key attribute leaves it null and never
+                            // matches. e.KeyCode carries no modifier bits, so Ctrl+A and plain A
+                            // both reach this point as Keys.A. That is why the modifiers are checked
+                            // separately above.
+                            if (e.KeyCode.Equals(cskb.KeyCode))
+                            {
+                                Debug.WriteLine(cskb.Command +" hits ");
+                                return cskb.Command;
+                            }
                         }
                     }
-                    Debug.WriteLine("tgtkey:" + cskb.KeyCode + " ctrl " + cskb.Control + " shift " + cskb.Shift + " alt " + cskb.Alt + " command " + cskb.Command);
-
-                    Debug.Print("chk ctrl,{0:d} ({1:d}, {2:d})", (cskb.Control == e.Control), cskb.Control, e.Control);
-                    Debug.Print("chk Shift,{0:d} ({1:d}, {2:d})", (cskb.Shift == e.Shift), cskb.Shift, e.Shift);
-                    Debug.Print("chk Alt,{0:d} ({1:d}, {2:d})", (cskb.Alt == e.Alt), cskb.Alt, e.Alt);
-
-
-                    // Every modifier flag must match exactly. A binding with no modifier attribute
-                    // has all flags false, so it fires only when no modifier is held.
-                    if ((cskb.Control == e.Control) 
-                        && (cskb.Shift == e.Shift) 
-                        && (cskb.Alt == e.Alt)
-                       )
-                    {
-                        Debug.Print("chk key,{0:d} ({1:d}, {2:d})", object.ReferenceEquals(cskb.KeyCode, e.KeyCode), cskb.KeyCode, e.KeyCode);
-                        // KeyCode holds a boxed Keys value, so Equals compares the type and the
-                        // numeric value. e.KeyCode carries no modifier bits, so Ctrl+A and plain A
-                        // both reach this point as Keys.A. That is why the modifiers are checked
-                        // separately above.
-                        if (cskb.KeyCode.Equals(e.KeyCode))
-                        {
-                            Debug.WriteLine(cskb.Command +" hits ");
-                            return cskb.Command;
-                        }
-                    }
-                }
-            } while (xml.Read());
+                } while (xml.Read());
+            }
 
         }
         catch (System.IO.FileNotFoundException exp)

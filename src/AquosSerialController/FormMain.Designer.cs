@@ -1052,31 +1052,36 @@ namespace AquosSerialController
         /// </summary>
         private string sendCommand(string command)
         {
-            if (!m_port.IsOpen) {
-                string portname = comboBoxPortName.Text; ;
-                Debug.WriteLine(portname);
-                m_port.PortName = portname;
-                Debug.WriteLine(m_port.BaudRate);
-                m_port.BaudRate = 9600;
-                Debug.WriteLine(m_port.DataBits);
-                m_port.DataBits = 8;
-                Debug.WriteLine(m_port.Parity);
-                m_port.Parity = System.IO.Ports.Parity.None;
-                Debug.WriteLine(m_port.StopBits);
-                m_port.StopBits = System.IO.Ports.StopBits.One;
-                Debug.WriteLine(m_port.Handshake);
-                m_port.Handshake = System.IO.Ports.Handshake.None;
-                m_port.Open();
+            try {
+                if (!m_port.IsOpen) {
+                    string portname = comboBoxPortName.Text; ;
+                    Debug.WriteLine(portname);
+                    m_port.PortName = portname;
+                    Debug.WriteLine(m_port.BaudRate);
+                    m_port.BaudRate = 9600;
+                    Debug.WriteLine(m_port.DataBits);
+                    m_port.DataBits = 8;
+                    Debug.WriteLine(m_port.Parity);
+                    m_port.Parity = System.IO.Ports.Parity.None;
+                    Debug.WriteLine(m_port.StopBits);
+                    m_port.StopBits = System.IO.Ports.StopBits.One;
+                    Debug.WriteLine(m_port.Handshake);
+                    m_port.Handshake = System.IO.Ports.Handshake.None;
+                    m_port.Open();
+                }
+            } catch (System.Exception exp) when (exp is System.ArgumentException || exp is System.UnauthorizedAccessException || exp is System.IO.IOException) {
+                // 開けなければ下のポートオープンエラーになる
+                Debug.WriteLine(exp.Message);
             }
             string retCode = "";
             if (m_port.IsOpen) {
                 // データを受信する
-                m_port.WriteLine(command);
+                m_port.Write(command);
                 for (int cnt = 0; retCode.Contains("\r") == false; ) {
                     if (cnt++ >= 100) {
                         break;
                     }
-                    retCode = m_port.ReadExisting();
+                    retCode += m_port.ReadExisting();
                     textBoxRetCode.Text = retCode;
                     System.Threading.Thread.Sleep(1);
                 }
@@ -1566,8 +1571,8 @@ namespace AquosSerialController
         private void incrementVolume()
         {
             string r = sendCommandEx("VOLM????");
-            if (("" != r)) {
-                int n = (Convert.ToInt32(r) + 1);
+            if (int.TryParse(r, out int v)) {
+                int n = (v + 1);
                 sendCommandEx(getBtnVolumeCmd(n));
             }
         }
@@ -1580,8 +1585,8 @@ namespace AquosSerialController
         private void decrementVolume()
         {
             string r = sendCommandEx("VOLM????");
-            if (("" != r)) {
-                int n = (Convert.ToInt32(r) - 1);
+            if (int.TryParse(r, out int v)) {
+                int n = (v - 1);
                 sendCommandEx(getBtnVolumeCmd(n));
             }
         }
@@ -1811,7 +1816,7 @@ namespace AquosSerialController
         private string getSpinHposCmd()
         {
             decimal v = spinHpos.Value;
-            return "HPOS" + v.ToString("0000");
+            return "HPOS" + v.ToString("0000;-000");
         }
 
         private void spinHpos_ValueChanged(object sender, System.EventArgs e)
@@ -1822,7 +1827,7 @@ namespace AquosSerialController
         private string getSpinVposCmd()
         {
             decimal v = spinVpos.Value;
-            return "VPOS" + v.ToString("0000");
+            return "VPOS" + v.ToString("0000;-000");
         }
 
         private void spinVpos_ValueChanged(object sender, System.EventArgs e)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using AquosSerialController;
 using Xunit;
 
-// Every test drives the real FormMain against the TV stand-in that test.sh puts at TV_PORT.
+// Every test drives the real FormMain against the TV stand-in that test.sh puts at TV_PORT, turned on.
 public class FormMainTests : IDisposable
 {
     static readonly string Port = Environment.GetEnvironmentVariable("TV_PORT") ?? "/dev/ttyUSB0";
@@ -23,6 +23,7 @@ public class FormMainTests : IDisposable
     {
         form.Show();
         PortList.SelectedItem = Port;
+        Click("btnPowerOn");
     }
 
     public void Dispose()
@@ -85,7 +86,8 @@ public class FormMainTests : IDisposable
     {
         AssertSent("POWR0001", "btnPowerOn");
         PortList.SelectedIndex = -1;
-        Assert.Throws<ArgumentException>(() => Click("btnPowerOn"));
+        Assert.Empty(Click("btnPowerOn"));
+        Assert.Equal("port open error!", Reply);
         PortList.SelectedItem = Port;
         AssertSent("POWR0000", "btnPowerOff");
     }
@@ -112,6 +114,10 @@ public class FormMainTests : IDisposable
         int raised = int.Parse(up[1].Substring(4));
         Assert.Equal(new[] { "VOLM????", "VOLM" + (raised - 1).ToString("0000") }, Click("btnVolumeDown"));
         Assert.Equal("OK\r", Reply);
+
+        Click("btnPowerOff");
+        Assert.Equal(new[] { "VOLM????" }, Click("btnVolumeUp"));
+        Assert.Equal("ERR\r", Reply);
     }
 
     [Fact]
@@ -155,6 +161,7 @@ public class FormMainTests : IDisposable
     {
         Assert.Equal(new[] { "HPOS0005" }, Received(() => ((NumericUpDown)form.Controls["spinHpos"]).Value = 5));
         Assert.Equal("OK\r", Reply);
+        Assert.Equal(new[] { "HPOS-005" }, Received(() => ((NumericUpDown)form.Controls["spinHpos"]).Value = -5));
     }
 
     [Fact]
@@ -192,8 +199,8 @@ public class FormMainTests : IDisposable
     {
         string shipped = Path.GetDirectoryName(new Uri(typeof(FormMain).Assembly.CodeBase).LocalPath);
         Assert.Equal(new[] { "POWR0001" }, Press(shipped, Keys.F1));
-        Assert.Equal(new[] { "POWR0000" }, Press(shipped, Keys.F1 | Keys.Shift));
         Assert.Equal(new[] { "DCCH0001" }, Press(shipped, Keys.D1 | Keys.Control));
+        Assert.Equal(new[] { "POWR0000" }, Press(shipped, Keys.F1 | Keys.Shift));
         Assert.Equal("OK\r", Reply);
         Assert.Empty(Press(shipped, Keys.F12));
     }
@@ -203,6 +210,7 @@ public class FormMainTests : IDisposable
     {
         string folder = TempFolder(
             "<shortcuts>" +
+            "<bind command=\"NoKey\"/>" +
             "<bind key=\"F9\" command=\"First\"/>" +
             "<bind key=\"F9\" command=\"Second\"/>" +
             "<bind key=\"F10\" modifier=\"CS\" command=\"CtrlShift\"/>" +
@@ -219,6 +227,7 @@ public class FormMainTests : IDisposable
         Press(folder, Keys.F12);
         Assert.Equal("", Reply);
         Assert.Equal(new[] { "DCCH0012" }, Press(folder, Keys.F11));
+        File.Open(Path.Combine(folder, "ShortcutKey.xml"), FileMode.Open, FileAccess.Read, FileShare.None).Dispose();
 
         Assert.Empty(Press(TempFolder(null), Keys.F9));
         Assert.Equal("", Reply);
