@@ -126,7 +126,7 @@ namespace AquosSerialController
             this.btnPowerOn.TabIndex = 0;
             this.btnPowerOn.Text = "Power On";
             this.btnPowerOn.UseVisualStyleBackColor = true;
-            this.btnPowerOn.Click += new System.EventHandler(this.btnPower_Click);
+            this.btnPowerOn.Click += new System.EventHandler(this.btnPowerOn_Click);
             this.btnPowerOn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btnPowerOn_KeyDown);
             // 
             // btnChannelUp
@@ -188,7 +188,7 @@ namespace AquosSerialController
             this.comboBoxPortName.Size = new System.Drawing.Size(109, 20);
             this.comboBoxPortName.Sorted = true;
             this.comboBoxPortName.TabIndex = 6;
-            this.comboBoxPortName.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBoxPortName.SelectedIndexChanged += new System.EventHandler(this.comboBoxPortName_SelectedIndexChanged);
             // 
             // textBoxRetCode
             // 
@@ -1038,7 +1038,7 @@ namespace AquosSerialController
         private System.Windows.Forms.Button btnVolumeDown;
         private System.Windows.Forms.Button btnPowerOff;
         private System.Windows.Forms.ComboBox comboBoxPortName;
-        private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxPortName_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             if ((m_port.IsOpen)) {
                 m_port.Close();
@@ -1186,9 +1186,9 @@ namespace AquosSerialController
             sendCommandEx(getBtnInputCmd(7));
         }
 
-        private void Form1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void FormMain_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            Debug.WriteLine("AquosSerialController::FormMain::Form1_KeyPress");
+            Debug.WriteLine("AquosSerialController::FormMain::FormMain_KeyPress");
         }
 
         private void btnPowerOn_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1293,10 +1293,10 @@ namespace AquosSerialController
                     sendCommandEx(getBtnInputCmd(6, 8));
                     break;
                 case "InputToggle":
-                    sendCommandEx(getBtnbtnInputToggleCmd());
+                    sendCommandEx(getBtnInputToggleCmd());
                     break;
                 case "InputDigital":
-                    sendCommandEx(getBtnbtnInputDigitalCmd());
+                    sendCommandEx(getBtnInputDigitalCmd());
                     break;
                 case "MuteToggle":
                     sendCommandEx(getBtnMuteCmd(0));
@@ -1417,7 +1417,7 @@ namespace AquosSerialController
             toolTip1.SetToolTip(this.btnCatvCh, this.getCatvChCmd());
             toolTip1.SetToolTip(this.btnCs1Ch, this.getCs1ChCmd());
             toolTip1.SetToolTip(this.btnCs2Ch, this.getCs2ChCmd());
-            toolTip1.SetToolTip(this.btnBsCh, this.getBsCh());
+            toolTip1.SetToolTip(this.btnBsCh, this.getBsChCmd());
             toolTip1.SetToolTip(this.btnInputTV, this.getBtnInputCmd(0));
             toolTip1.SetToolTip(this.btnInput1, this.getBtnInputCmd(1));
             toolTip1.SetToolTip(this.btnInput2, this.getBtnInputCmd(2));
@@ -1442,8 +1442,8 @@ namespace AquosSerialController
             toolTip1.SetToolTip(this.btnInput6AnalogPC, this.getBtnInputCmd(6, 6));
             toolTip1.SetToolTip(this.btnInput6DigitalAV, this.getBtnInputCmd(6, 7));
             toolTip1.SetToolTip(this.btnInput6AnalogAV, this.getBtnInputCmd(6, 8));
-            toolTip1.SetToolTip(this.btnInputToggle, this.getBtnbtnInputToggleCmd());
-            toolTip1.SetToolTip(this.btnInputDigital, this.getBtnbtnInputDigitalCmd());
+            toolTip1.SetToolTip(this.btnInputToggle, this.getBtnInputToggleCmd());
+            toolTip1.SetToolTip(this.btnInputDigital, this.getBtnInputDigitalCmd());
             toolTip1.SetToolTip(this.btnVolumeDown, this.getBtnVolumeCmd(0));
             toolTip1.SetToolTip(this.btnVolumeUp, this.getBtnVolumeCmd(0));
             toolTip1.SetToolTip(this.btnMuteToggle, this.getBtnMuteCmd(0));
@@ -1499,7 +1499,7 @@ namespace AquosSerialController
             return "POWR" + a.ToString("0000");
         }
 
-        private void btnPower_Click(object sender, System.EventArgs e)
+        private void btnPowerOn_Click(object sender, System.EventArgs e)
         {
             sendCommandEx(getBtnPowerCmd(1));
         }
@@ -1635,7 +1635,7 @@ namespace AquosSerialController
             sendCommandEx(getCatvChCmd());
         }
 
-        private string getBsCh()
+        private string getBsChCmd()
         {
             decimal b = numCh.Value;
             return "CBSD" + b.ToString("0000");
@@ -1643,7 +1643,7 @@ namespace AquosSerialController
 
         private void btnBsCh_Click(object sender, System.EventArgs e)
         {
-            sendCommandEx(getBsCh());
+            sendCommandEx(getBsChCmd());
         }
 
         private string getCs1ChCmd()
@@ -1752,24 +1752,24 @@ namespace AquosSerialController
         {
         }
 
-        private string getBtnbtnInputToggleCmd()
+        private string getBtnInputToggleCmd()
         {
             return "ITGD    ";
         }
 
         private void btnInputToggle_Click(object sender, System.EventArgs e)
         {
-            sendCommandEx(getBtnbtnInputToggleCmd());
+            sendCommandEx(getBtnInputToggleCmd());
         }
 
-        private string getBtnbtnInputDigitalCmd()
+        private string getBtnInputDigitalCmd()
         {
             return "IDEG    ";
         }
 
         private void btnInputDigital_Click(object sender, System.EventArgs e)
         {
-            sendCommandEx(getBtnbtnInputDigitalCmd());
+            sendCommandEx(getBtnInputDigitalCmd());
         }
 
         private string getBtnAVCommand(int i)
