@@ -117,19 +117,17 @@ class CShortcutKeyConfig
 
     public Enum TranslateKeyCode(string str)
     {
-        Enum ret;
         try
         {
             // Names are lowercased before lookup, so every key in the table must be added in
             // lowercase. For example, "F5", "f5" and "Function5" all give Keys.F5.
-            return (Enum)m_transList[str.ToLower()];
+            return m_transList[str.ToLower()];
         }
         catch (KeyNotFoundException exp)
         {
             Debug.WriteLine(exp.Message);
-            ret = Keys.None;
         }
-        return ret;
+        return Keys.None;
     }
 
     private void createTranslateList()

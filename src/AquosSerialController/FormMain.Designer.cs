@@ -14,10 +14,10 @@ namespace AquosSerialController
         /// </summary>
         private void ReleaseResources()
         {
-            if ((components != null)) {
+            if (components != null) {
                 components.Dispose();
             }
-            if ((m_port.IsOpen)) {
+            if (m_port.IsOpen) {
                 m_port.Close();
             }
         }
@@ -1040,7 +1040,7 @@ namespace AquosSerialController
         private System.Windows.Forms.ComboBox comboBoxPortName;
         private void comboBoxPortName_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if ((m_port.IsOpen)) {
+            if (m_port.IsOpen) {
                 m_port.Close();
             }
         }
@@ -1054,7 +1054,7 @@ namespace AquosSerialController
         {
             try {
                 if (!m_port.IsOpen) {
-                    string portname = comboBoxPortName.Text; ;
+                    string portname = comboBoxPortName.Text;
                     Debug.WriteLine(portname);
                     m_port.PortName = portname;
                     Debug.WriteLine(m_port.BaudRate);
@@ -1124,9 +1124,7 @@ namespace AquosSerialController
 
         private string getBtnInputCmd(int selection, int format)
         {
-            int a = format;
-            int b = selection;
-            return "INP" + b.ToString("0") + a.ToString("0000");
+            return "INP" + selection.ToString("0") + format.ToString("0000");
         }
 
         private string getBtnInputCmd(int i)
@@ -1142,8 +1140,7 @@ namespace AquosSerialController
 
             if (0 == i) return "ITVD0000";
             if (7 == i) return "LINK0000";
-            int a = i;
-            return "IAVD" + a.ToString("0000");
+            return "IAVD" + i.ToString("0000");
         }
 
         private void btnInputTV_Click(object sender, System.EventArgs e)
@@ -1390,7 +1387,7 @@ namespace AquosSerialController
                     break;
                 default:
                     string prefixCh = "ChannelAnalog.";
-                    if ((strCommand.StartsWith(prefixCh))) {
+                    if (strCommand.StartsWith(prefixCh)) {
                         sendCommandEx(getAnaChCmd(Convert.ToDecimal(strCommand.Remove(0, prefixCh.Length))));
                     }
                     break;
@@ -1401,7 +1398,7 @@ namespace AquosSerialController
         private void FormMain_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             string strCommand = m_keyConfig.GetCommand(e);
-            Debug.WriteLine(("AquosSerialController::FormMain::FormMain_KeyDown" + strCommand));
+            Debug.WriteLine("AquosSerialController::FormMain::FormMain_KeyDown" + strCommand);
             this.textBoxRetCode.Text = strCommand;
             executeKeyCommand(strCommand);
         }
@@ -1495,8 +1492,7 @@ namespace AquosSerialController
 
         private string getBtnPowerCmd(int i)
         {
-            int a = i;
-            return "POWR" + a.ToString("0000");
+            return "POWR" + i.ToString("0000");
         }
 
         private void btnPowerOn_Click(object sender, System.EventArgs e)
@@ -1572,8 +1568,7 @@ namespace AquosSerialController
         {
             string r = sendCommandEx("VOLM????");
             if (int.TryParse(r, out int v)) {
-                int n = (v + 1);
-                sendCommandEx(getBtnVolumeCmd(n));
+                sendCommandEx(getBtnVolumeCmd(v + 1));
             }
         }
 
@@ -1586,15 +1581,13 @@ namespace AquosSerialController
         {
             string r = sendCommandEx("VOLM????");
             if (int.TryParse(r, out int v)) {
-                int n = (v - 1);
-                sendCommandEx(getBtnVolumeCmd(n));
+                sendCommandEx(getBtnVolumeCmd(v - 1));
             }
         }
 
         private string getBtnVolumeCmd(int i)
         {
-            int a = i;
-            return "VOLM" + a.ToString("0000");
+            return "VOLM" + i.ToString("0000");
         }
 
         private void btnVolumeDown_Click(object sender, System.EventArgs e)
@@ -1604,8 +1597,7 @@ namespace AquosSerialController
 
         private string getAnaChCmd()
         {
-            decimal v = numCh.Value;
-            return getAnaChCmd(v);
+            return getAnaChCmd(numCh.Value);
         }
 
         private void btnAnaCh_Click(object sender, System.EventArgs e)
@@ -1615,8 +1607,7 @@ namespace AquosSerialController
 
         private string getDigiChCmd()
         {
-            decimal v = numCh.Value;
-            return getDigiChCmd(v);
+            return getDigiChCmd(numCh.Value);
         }
 
         private void btnDigiCh_Click(object sender, System.EventArgs e)
@@ -1626,8 +1617,7 @@ namespace AquosSerialController
 
         private string getCatvChCmd()
         {
-            decimal v = numCh.Value;
-            return getCatvChCmd(v);
+            return getCatvChCmd(numCh.Value);
         }
 
         private void btnCatvCh_Click(object sender, System.EventArgs e)
@@ -1637,8 +1627,7 @@ namespace AquosSerialController
 
         private string getBsChCmd()
         {
-            decimal b = numCh.Value;
-            return "CBSD" + b.ToString("0000");
+            return "CBSD" + numCh.Value.ToString("0000");
         }
 
         private void btnBsCh_Click(object sender, System.EventArgs e)
@@ -1648,8 +1637,7 @@ namespace AquosSerialController
 
         private string getCs1ChCmd()
         {
-            decimal v = numCh.Value;
-            return "CCSD" + v.ToString("0000");
+            return "CCSD" + numCh.Value.ToString("0000");
         }
 
         private void btnCs1Ch_Click(object sender, System.EventArgs e)
@@ -1659,8 +1647,7 @@ namespace AquosSerialController
 
         private string getCs2ChCmd()
         {
-            decimal v = numCh.Value;
-            return "CCSD" + v.ToString("0000");
+            return "CCSD" + numCh.Value.ToString("0000");
         }
 
         private void btnCs2Ch_Click(object sender, System.EventArgs e)
@@ -1774,8 +1761,7 @@ namespace AquosSerialController
 
         private string getBtnAVCommand(int i)
         {
-            int a = i;
-            return "AVMD" + a.ToString("0000");
+            return "AVMD" + i.ToString("0000");
         }
 
         private void btnAVToggle_Click(object sender, System.EventArgs e)
@@ -1815,8 +1801,7 @@ namespace AquosSerialController
 
         private string getSpinHposCmd()
         {
-            decimal v = spinHpos.Value;
-            return "HPOS" + v.ToString("0000;-000");
+            return "HPOS" + spinHpos.Value.ToString("0000;-000");
         }
 
         private void spinHpos_ValueChanged(object sender, System.EventArgs e)
@@ -1826,8 +1811,7 @@ namespace AquosSerialController
 
         private string getSpinVposCmd()
         {
-            decimal v = spinVpos.Value;
-            return "VPOS" + v.ToString("0000;-000");
+            return "VPOS" + spinVpos.Value.ToString("0000;-000");
         }
 
         private void spinVpos_ValueChanged(object sender, System.EventArgs e)
@@ -1837,8 +1821,7 @@ namespace AquosSerialController
 
         private string getSpinClockCmd()
         {
-            decimal v = spinClock.Value;
-            return "CLCK" + v.ToString("0000");
+            return "CLCK" + spinClock.Value.ToString("0000");
         }
 
         private void spinClock_ValueChanged(object sender, System.EventArgs e)
@@ -1848,8 +1831,7 @@ namespace AquosSerialController
 
         private string getSpinPhaseCmd()
         {
-            decimal v = spinPhase.Value;
-            return "PHSE" + v.ToString("0000");
+            return "PHSE" + spinPhase.Value.ToString("0000");
         }
 
         private void spinPhase_ValueChanged(object sender, System.EventArgs e)
@@ -1859,8 +1841,7 @@ namespace AquosSerialController
 
         private string getBtnSizeCmd(int i)
         {
-            int a = i;
-            return "WIDE" + a.ToString("0000");
+            return "WIDE" + i.ToString("0000");
         }
 
         private void btnSizeToggle_Click(object sender, System.EventArgs e)
@@ -1918,8 +1899,7 @@ namespace AquosSerialController
         private System.Windows.Forms.Button btnMuteOff;
         private string getBtnMuteCmd(int i)
         {
-            int a = i;
-            return "MUTE" + a.ToString("0000");
+            return "MUTE" + i.ToString("0000");
         }
 
         private void btnMuteToggle_Click(object sender, System.EventArgs e)
@@ -1942,8 +1922,7 @@ namespace AquosSerialController
         private System.Windows.Forms.Button btnDolbyToggle;
         private string getBtnDolbyCmd(int i)
         {
-            int a = i;
-            return "ACDV" + a.ToString("0000");
+            return "ACDV" + i.ToString("0000");
         }
 
         private void btnDolbyToggle_Click(object sender, System.EventArgs e)
@@ -1980,8 +1959,7 @@ namespace AquosSerialController
         private System.Windows.Forms.Button btnTimer2h30m;
         private string getBtnTimerCmd(int i)
         {
-            int a = i;
-            return "OFTM" + a.ToString("0000");
+            return "OFTM" + i.ToString("0000");
         }
 
         private void btnTimerOff_Click(object sender, System.EventArgs e)
