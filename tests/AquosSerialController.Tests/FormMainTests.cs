@@ -72,7 +72,7 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J1_StartListsThePortsAndEachTooltipShowsItsCommand()
+    public void StartListsThePortsAndEachTooltipShowsItsCommand()
     {
         Assert.Contains(Port, PortList.Items.Cast<string>());
         var toolTip = (ToolTip)typeof(FormMain).GetField("toolTip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -82,7 +82,7 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J2_ChoosingAPortClosesTheOpenOneAndTheNextCommandOpensTheChosenOne()
+    public void ChoosingAPortClosesTheOpenOneAndTheNextCommandOpensTheChosenOne()
     {
         AssertSent("POWR0001", "btnPowerOn");
         PortList.SelectedIndex = -1;
@@ -93,21 +93,21 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J3_Power()
+    public void Power()
     {
         AssertSent("POWR0001", "btnPowerOn");
         AssertSent("POWR0000", "btnPowerOff");
     }
 
     [Fact]
-    public void J4_Channel()
+    public void Channel()
     {
         AssertSent("CHUP0000", "btnChannelUp");
         AssertSent("CHDW0000", "btnChannelDown");
     }
 
     [Fact]
-    public void J5_VolumeMovesFromTheTVsOwnValue()
+    public void VolumeMovesFromTheTVsOwnValue()
     {
         string[] up = Click("btnVolumeUp");
         Assert.Equal("VOLM????", up[0]);
@@ -121,7 +121,7 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J6_TuneAChannelByNumber()
+    public void TuneAChannelByNumber()
     {
         ((NumericUpDown)form.Controls["numCh"]).Value = 12;
         AssertSent("DCCH0012", "btnAnaCh");
@@ -131,7 +131,7 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J7_SelectAnInput()
+    public void SelectAnInput()
     {
         AssertSent("IAVD0003", "btnInput3");
         AssertSent("ITGD    ", "btnInputToggle");
@@ -145,19 +145,19 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J8_SetAnInputsSignalFormat()
+    public void SetAnInputsSignalFormat()
     {
         AssertSent("INP30003", "btnInput3S");
     }
 
     [Fact]
-    public void J9_AVMode()
+    public void AVMode()
     {
         AssertSent("AVMD0002", "btnAVMovie");
     }
 
     [Fact]
-    public void J10_PicturePositionSendsTheSpinnersValue()
+    public void PicturePositionSendsTheSpinnersValue()
     {
         Assert.Equal(new[] { "HPOS0005" }, Received(() => ((NumericUpDown)form.Controls["spinHpos"]).Value = 5));
         Assert.Equal("OK\r", Reply);
@@ -165,37 +165,37 @@ public class FormMainTests : IDisposable
     }
 
     [Fact]
-    public void J11_ScreenSize()
+    public void ScreenSize()
     {
         AssertSent("WIDE0003", "btnSizeWide");
     }
 
     [Fact]
-    public void J12_Mute()
+    public void Mute()
     {
         AssertSent("MUTE0001", "btnMuteOn");
     }
 
     [Fact]
-    public void J13_Dolby()
+    public void Dolby()
     {
         AssertSent("ACDV0002", "btnDolbyOff");
     }
 
     [Fact]
-    public void J14_AudioChange()
+    public void AudioChange()
     {
         AssertSent("ACHA0000", "btnAudio");
     }
 
     [Fact]
-    public void J15_OffTimer()
+    public void OffTimer()
     {
         AssertSent("OFTM0002", "btnTimer1h");
     }
 
     [Fact]
-    public void J16_ShippedShortcutKeysRunTheirCommands()
+    public void ShippedShortcutKeysRunTheirCommands()
     {
         string shipped = Path.GetDirectoryName(new Uri(typeof(FormMain).Assembly.CodeBase).LocalPath);
         Assert.Equal(new[] { "POWR0001" }, Press(shipped, Keys.F1));
